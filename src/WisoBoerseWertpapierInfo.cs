@@ -56,9 +56,9 @@ namespace Rendazo.Services.WisoBoerseWrapper.Interfaces
             {
                 DateTime result;
                 // Requires exactly day.month.year with two, two and four digits, e.g.
-                // "05.03.2004". Null provider means current culture, which only matters for the
-                // separator. Null, empty or other formats yield null instead of throwing.
-                if (!DateTime.TryParseExact(BeginHalbeinkunft, "dd.MM.yyyy", null, DateTimeStyles.None, out result))
+                // "05.03.2004", read in the Gregorian calendar whatever the current culture. Null,
+                // empty or other formats yield null instead of throwing.
+                if (!DateTime.TryParseExact(BeginHalbeinkunft, "dd.MM.yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out result))
                 {
                     return null;
                 }

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using Xunit;
 
 namespace Rendazo.Services.WisoBoerseWrapper.Interfaces.Tests
@@ -17,6 +18,18 @@ namespace Rendazo.Services.WisoBoerseWrapper.Interfaces.Tests
             Assert.Null(Wertpapier("2004-03-05").BeginHalbeinkunftAsDate);
             Assert.Null(Wertpapier("").BeginHalbeinkunftAsDate);
             Assert.Null(Wertpapier(null).BeginHalbeinkunftAsDate);
+
+            // The digits are Gregorian whatever calendar the current culture uses.
+            var kultur = CultureInfo.CurrentCulture;
+            try
+            {
+                CultureInfo.CurrentCulture = new CultureInfo("th-TH");
+                Assert.Equal(new DateTime(2004, 3, 5), Wertpapier("05.03.2004").BeginHalbeinkunftAsDate);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = kultur;
+            }
         }
     }
 }
