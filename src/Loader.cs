@@ -31,12 +31,11 @@ namespace Rendazo.Services.WisoBoerseWrapper.Interfaces
             // LoadFrom binds in the load-from context, so the wrapper's own dependencies are
             // resolved from its folder.
             var assembly = Assembly.LoadFrom(dllFileName);
-            var myType = assembly.GetType(WisoBoerseWrapperQuelle);
-            var myObject = System.Activator.CreateInstance(myType);
+            var wrapperType = assembly.GetType(WisoBoerseWrapperQuelle);
+            var wrapper = System.Activator.CreateInstance(wrapperType);
             // Returns null rather than throwing if the created type does not implement
             // IWisoBoerseWrapper.
-            var myInterface = myObject as IWisoBoerseWrapper;
-            return myInterface;
+            return wrapper as IWisoBoerseWrapper;
         }
     }
 }
