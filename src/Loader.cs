@@ -6,7 +6,7 @@ namespace Rendazo.Services.WisoBoerseWrapper.Interfaces
     public class Loader
     {
         private const string WisoBoerseWrapperDll = "Rendazo.Services.WisoBoerseWrapper.dll";
-        private const string WisoBoerseWrapperQuelle = "Rendazo.Services.WisoBoerseWrapper.WisoBoerseWrapper";
+        private const string WisoBoerseWrapperTyp = "Rendazo.Services.WisoBoerseWrapper.WisoBoerseWrapper";
 
         /// <summary>
         /// Looks for the wrapper library only in the entry assembly's folder, not the current
@@ -31,7 +31,7 @@ namespace Rendazo.Services.WisoBoerseWrapper.Interfaces
             // LoadFrom binds in the load-from context, so the wrapper's own dependencies are
             // resolved from its folder.
             var assembly = Assembly.LoadFrom(dllFileName);
-            var wrapperType = assembly.GetType(WisoBoerseWrapperQuelle);
+            var wrapperType = assembly.GetType(WisoBoerseWrapperTyp);
             var wrapper = System.Activator.CreateInstance(wrapperType);
             // Returns null rather than throwing if the created type does not implement
             // IWisoBoerseWrapper.
